@@ -1,0 +1,45 @@
+namespace Drarotro.Ws.P6.Code {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xmlns.oracle.com/Drarotro/P6/V7/WS/Code")]
+    public partial class ReadUDFValues {
+        
+        private UDFValueFieldType[] fieldField;
+        
+        private string filterField;
+        
+        private string orderByField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("Field")]
+        public UDFValueFieldType[] Field {
+            get {
+                return this.fieldField;
+            }
+            set {
+                this.fieldField = value;
+            }
+        }
+        
+        public string Filter {
+            get {
+                return this.filterField;
+            }
+            set {
+                this.filterField = value;
+            }
+        }
+        
+        public string OrderBy {
+            get {
+                return this.orderByField;
+            }
+            set {
+                this.orderByField = value;
+            }
+        }
+    }
+}

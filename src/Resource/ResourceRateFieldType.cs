@@ -1,0 +1,59 @@
+namespace Drarotro.Ws.P6.Resource {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xmlns.oracle.com/Drarotro/P6/V7/WS/Resource")]
+    public enum ResourceRateFieldType {
+        
+        /// <remarks/>
+        CreateDate,
+        
+        /// <remarks/>
+        CreateUser,
+        
+        /// <remarks/>
+        EffectiveDate,
+        
+        /// <remarks/>
+        LastUpdateDate,
+        
+        /// <remarks/>
+        LastUpdateUser,
+        
+        /// <remarks/>
+        MaxUnitsPerTime,
+        
+        /// <remarks/>
+        ObjectId,
+        
+        /// <remarks/>
+        PricePerUnit,
+        
+        /// <remarks/>
+        PricePerUnit2,
+        
+        /// <remarks/>
+        PricePerUnit3,
+        
+        /// <remarks/>
+        PricePerUnit4,
+        
+        /// <remarks/>
+        PricePerUnit5,
+        
+        /// <remarks/>
+        ResourceId,
+        
+        /// <remarks/>
+        ResourceName,
+        
+        /// <remarks/>
+        ResourceObjectId,
+        
+        /// <remarks/>
+        ShiftPeriodObjectId,
+    }
+}

@@ -1,0 +1,25 @@
+namespace Drarotro.Ws.P6.Sync {
+    using System;
+    using System.Web.Services;
+    using System.Diagnostics;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ReadProjectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ReadProjectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ReadProjectResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReadProjectResponse)(this.results[0]));
+            }
+        }
+    }
+}

@@ -1,0 +1,45 @@
+namespace Drarotro.Ws.P6.Timesheet {
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xmlns.oracle.com/Drarotro/P6/V7/WS/Timesheet")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ReadOverheadCodes {
+        private OverheadCodeFieldType[] fieldField;
+        
+        private string filterField;
+        
+        private string orderByField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Field")]
+        public OverheadCodeFieldType[] Field {
+            get {
+                return this.fieldField;
+            }
+            set {
+                this.fieldField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Filter {
+            get {
+                return this.filterField;
+            }
+            set {
+                this.filterField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string OrderBy {
+            get {
+                return this.orderByField;
+            }
+            set {
+                this.orderByField = value;
+            }
+        }
+    }
+}
