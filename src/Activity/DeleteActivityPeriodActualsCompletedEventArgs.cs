@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace Drarotro.Ws.P6.Activity
+{
+	[DesignerCategory("code")]
+	[GeneratedCode("wsdl", "4.0.30319.1")]
+	[DebuggerStepThrough]
+	public class DeleteActivityPeriodActualsCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		private object[] results;
+		public DeleteActivityPeriodActualsResponse Result
+		{
+			get
+			{
+				RaiseExceptionIfNecessary();
+				return (DeleteActivityPeriodActualsResponse)results[0];
+			}
+		}
+		internal DeleteActivityPeriodActualsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+			: base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace Drarotro.Ws.P6.Activity
+{
+	[DesignerCategory("code")]
+	[GeneratedCode("wsdl", "4.0.30319.1")]
+	[DebuggerStepThrough]
+	public class DeleteResourceAssignmentPeriodActualsCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		private object[] results;
+		public DeleteResourceAssignmentPeriodActualsResponse Result
+		{
+			get
+			{
+				RaiseExceptionIfNecessary();
+				return (DeleteResourceAssignmentPeriodActualsResponse)results[0];
+			}
+		}
+		internal DeleteResourceAssignmentPeriodActualsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+			: base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+	}
+}

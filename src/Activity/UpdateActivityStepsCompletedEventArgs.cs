@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace Drarotro.Ws.P6.Activity
+{
+	[DesignerCategory("code")]
+	[GeneratedCode("wsdl", "4.0.30319.1")]
+	[DebuggerStepThrough]
+	public class UpdateActivityStepsCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		private object[] results;
+		public UpdateActivityStepsResponse Result
+		{
+			get
+			{
+				RaiseExceptionIfNecessary();
+				return (UpdateActivityStepsResponse)results[0];
+			}
+		}
+		internal UpdateActivityStepsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+			: base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+	}
+}

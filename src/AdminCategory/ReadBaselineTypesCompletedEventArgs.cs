@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace Drarotro.Ws.P6.AdminCategory
+{
+	[DesignerCategory("code")]
+	[GeneratedCode("wsdl", "4.0.30319.1")]
+	[DebuggerStepThrough]
+	public class ReadBaselineTypesCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		private object[] results;
+		public BaselineType[] Result
+		{
+			get
+			{
+				RaiseExceptionIfNecessary();
+				return (BaselineType[])results[0];
+			}
+		}
+		internal ReadBaselineTypesCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+			: base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace Drarotro.Ws.P6.EPS
+{
+	[DesignerCategory("code")]
+	[GeneratedCode("wsdl", "4.0.30319.1")]
+	[DebuggerStepThrough]
+	public class ReadEPSFundingsCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		private object[] results;
+		public EPSFunding[] Result
+		{
+			get
+			{
+				RaiseExceptionIfNecessary();
+				return (EPSFunding[])results[0];
+			}
+		}
+		internal ReadEPSFundingsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+			: base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+	}
+}

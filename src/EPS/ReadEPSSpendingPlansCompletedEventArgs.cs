@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace Drarotro.Ws.P6.EPS
+{
+	[DesignerCategory("code")]
+	[GeneratedCode("wsdl", "4.0.30319.1")]
+	[DebuggerStepThrough]
+	public class ReadEPSSpendingPlansCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		private object[] results;
+		public EPSSpendingPlan[] Result
+		{
+			get
+			{
+				RaiseExceptionIfNecessary();
+				return (EPSSpendingPlan[])results[0];
+			}
+		}
+		internal ReadEPSSpendingPlansCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+			: base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace Drarotro.Ws.P6.Global
+{
+	[DesignerCategory("code")]
+	[GeneratedCode("wsdl", "4.0.30319.1")]
+	[DebuggerStepThrough]
+	public class DeleteFinancialPeriodsCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		private object[] results;
+		public DeleteFinancialPeriodsResponse Result
+		{
+			get
+			{
+				RaiseExceptionIfNecessary();
+				return (DeleteFinancialPeriodsResponse)results[0];
+			}
+		}
+		internal DeleteFinancialPeriodsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+			: base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace Drarotro.Ws.P6.Global
+{
+	[DesignerCategory("code")]
+	[GeneratedCode("wsdl", "4.0.30319.1")]
+	[DebuggerStepThrough]
+	public class ReadDocumentsCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		private object[] results;
+		public Document[] Result
+		{
+			get
+			{
+				RaiseExceptionIfNecessary();
+				return (Document[])results[0];
+			}
+		}
+		internal ReadDocumentsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+			: base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+	}
+}

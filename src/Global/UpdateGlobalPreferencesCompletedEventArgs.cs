@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace Drarotro.Ws.P6.Global
+{
+	[DesignerCategory("code")]
+	[GeneratedCode("wsdl", "4.0.30319.1")]
+	[DebuggerStepThrough]
+	public class UpdateGlobalPreferencesCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		private object[] results;
+		public UpdateGlobalPreferencesResponse Result
+		{
+			get
+			{
+				RaiseExceptionIfNecessary();
+				return (UpdateGlobalPreferencesResponse)results[0];
+			}
+		}
+		internal UpdateGlobalPreferencesCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+			: base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+	}
+}

@@ -1,0 +1,5 @@
+namespace Drarotro.Ws.P6.Project {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    public delegate void CreateProjectResourcesCompletedEventHandler(object sender, CreateProjectResourcesCompletedEventArgs e);
+}

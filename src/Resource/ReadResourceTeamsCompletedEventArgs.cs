@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace Drarotro.Ws.P6.Resource
+{
+	[DesignerCategory("code")]
+	[GeneratedCode("wsdl", "4.0.30319.1")]
+	[DebuggerStepThrough]
+	public class ReadResourceTeamsCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		private object[] results;
+		public ResourceTeam[] Result
+		{
+			get
+			{
+				RaiseExceptionIfNecessary();
+				return (ResourceTeam[])results[0];
+			}
+		}
+		internal ReadResourceTeamsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+			: base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace Drarotro.Ws.P6.Resource
+{
+	[DesignerCategory("code")]
+	[GeneratedCode("wsdl", "4.0.30319.1")]
+	[DebuggerStepThrough]
+	public class UpdateRolesCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		private object[] results;
+		public UpdateRolesResponse Result
+		{
+			get
+			{
+				RaiseExceptionIfNecessary();
+				return (UpdateRolesResponse)results[0];
+			}
+		}
+		internal UpdateRolesCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+			: base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+	}
+}

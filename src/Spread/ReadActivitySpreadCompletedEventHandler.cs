@@ -1,0 +1,5 @@
+namespace Drarotro.Ws.P6.Spread {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    public delegate void ReadActivitySpreadCompletedEventHandler(object sender, ReadActivitySpreadCompletedEventArgs e);
+}

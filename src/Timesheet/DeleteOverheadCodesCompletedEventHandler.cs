@@ -1,0 +1,5 @@
+namespace Drarotro.Ws.P6.Timesheet {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    public delegate void DeleteOverheadCodesCompletedEventHandler(object sender, DeleteOverheadCodesCompletedEventArgs e);
+}

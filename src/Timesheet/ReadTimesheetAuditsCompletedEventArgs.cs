@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace Drarotro.Ws.P6.Timesheet
+{
+	[DesignerCategory("code")]
+	[GeneratedCode("wsdl", "4.0.30319.1")]
+	[DebuggerStepThrough]
+	public class ReadTimesheetAuditsCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		private object[] results;
+		public TimesheetAudit[] Result
+		{
+			get
+			{
+				RaiseExceptionIfNecessary();
+				return (TimesheetAudit[])results[0];
+			}
+		}
+		internal ReadTimesheetAuditsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+			: base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+	}
+}

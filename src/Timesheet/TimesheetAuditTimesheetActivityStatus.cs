@@ -1,0 +1,22 @@
+namespace Drarotro.Ws.P6.Timesheet {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xmlns.oracle.com/Drarotro/P6/V7/WS/Timesheet")]
+    public enum TimesheetAuditTimesheetActivityStatus {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Not Started")]
+        NotStarted,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("In Progress")]
+        InProgress,
+        
+        /// <remarks/>
+        Completed,
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace Drarotro.Ws.P6.User
+{
+	[DesignerCategory("code")]
+	[GeneratedCode("wsdl", "4.0.30319.1")]
+	[DebuggerStepThrough]
+	public class CreateGlobalProfilesCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		private object[] results;
+		public int[] Result
+		{
+			get
+			{
+				RaiseExceptionIfNecessary();
+				return (int[])results[0];
+			}
+		}
+		internal CreateGlobalProfilesCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+			: base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+	}
+}
