@@ -1,0 +1,62 @@
+namespace Drarotro.Ws.P6.Activity {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xmlns.oracle.com/Drarotro/P6/V7/WS/Activity")]
+    public enum ActivityCodeAssignmentFieldType {
+        
+        /// <remarks/>
+        ActivityCodeDescription,
+        
+        /// <remarks/>
+        ActivityCodeObjectId,
+        
+        /// <remarks/>
+        ActivityCodeTypeName,
+        
+        /// <remarks/>
+        ActivityCodeTypeObjectId,
+        
+        /// <remarks/>
+        ActivityCodeTypeScope,
+        
+        /// <remarks/>
+        ActivityCodeValue,
+        
+        /// <remarks/>
+        ActivityId,
+        
+        /// <remarks/>
+        ActivityName,
+        
+        /// <remarks/>
+        ActivityObjectId,
+        
+        /// <remarks/>
+        CreateDate,
+        
+        /// <remarks/>
+        CreateUser,
+        
+        /// <remarks/>
+        IsBaseline,
+        
+        /// <remarks/>
+        LastUpdateDate,
+        
+        /// <remarks/>
+        LastUpdateUser,
+        
+        /// <remarks/>
+        ProjectId,
+        
+        /// <remarks/>
+        ProjectObjectId,
+        
+        /// <remarks/>
+        WBSObjectId,
+    }
+}
