@@ -22,6 +22,10 @@ namespace P6StandIn
                 string value = Store.Value(request, field);
                 if (value != null) Store.Set(copy, field, value);
             }
+            if (Store.Value(request, "WBSObjectId") == null && Store.Value(request, "ProjectObjectId") != null)
+            {
+                Store.Child(copy, "WBSObjectId")?.Remove(); // a copy into another project sits at its top, under no WBS
+            }
             return new XElement(Element(request, "ObjectId"), Store.Value(store.Add(copy), "ObjectId"));
         }
 

@@ -56,6 +56,10 @@ namespace Drarotro.Ws.P6.Tests
                 Assert.Equal("Paint", copied.Name);
                 Assert.Equal(12, copied.WBSObjectId);
                 Assert.Equal(1, copied.ProjectObjectId);
+                int moved = client.CopyActivity(new CopyActivity { ActivityObjectId = ids[0], ProjectObjectId = 2, ProjectObjectIdSpecified = true }).ObjectId;
+                Activity.Activity inProject = Assert.Single(client.ReadActivities(new ReadActivities { Filter = "ObjectId = " + moved }));
+                Assert.Equal(2, inProject.ProjectObjectId);
+                Assert.False(inProject.WBSObjectIdSpecified);
 
                 var all = new ReadAllActivitiesByWBS { WBSObjectId = 10, Field = new[] { ActivityFieldType.Name }, OrderBy = "Name" };
                 Assert.Equal(new[] { "Dig", "Paint", "Pour" }, client.ReadAllActivitiesByWBS(all).Select(a => a.Name));
