@@ -1,0 +1,196 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+
+namespace Drarotro.Ws.P6.Resource {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xmlns.oracle.com/Drarotro/P6/V7/WS/Resource")]
+    public partial class RoleLimit {
+        
+        private System.Nullable<System.DateTime> createDateField;
+        
+        private bool createDateFieldSpecified;
+        
+        private string createUserField;
+        
+        private System.Nullable<System.DateTime> effectiveDateField;
+        
+        private bool effectiveDateFieldSpecified;
+        
+        private System.Nullable<System.DateTime> lastUpdateDateField;
+        
+        private bool lastUpdateDateFieldSpecified;
+        
+        private string lastUpdateUserField;
+        
+        private System.Nullable<double> maxUnitsPerTimeField;
+        
+        private bool maxUnitsPerTimeFieldSpecified;
+        
+        private int objectIdField;
+        
+        private bool objectIdFieldSpecified;
+        
+        private int roleObjectIdField;
+        
+        private bool roleObjectIdFieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> CreateDate {
+            get {
+                return this.createDateField;
+            }
+            set {
+                this.createDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreateDateSpecified {
+            get {
+                return this.createDateFieldSpecified;
+            }
+            set {
+                this.createDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string CreateUser {
+            get {
+                return this.createUserField;
+            }
+            set {
+                this.createUserField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> EffectiveDate {
+            get {
+                return this.effectiveDateField;
+            }
+            set {
+                this.effectiveDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EffectiveDateSpecified {
+            get {
+                return this.effectiveDateFieldSpecified;
+            }
+            set {
+                this.effectiveDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> LastUpdateDate {
+            get {
+                return this.lastUpdateDateField;
+            }
+            set {
+                this.lastUpdateDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastUpdateDateSpecified {
+            get {
+                return this.lastUpdateDateFieldSpecified;
+            }
+            set {
+                this.lastUpdateDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string LastUpdateUser {
+            get {
+                return this.lastUpdateUserField;
+            }
+            set {
+                this.lastUpdateUserField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<double> MaxUnitsPerTime {
+            get {
+                return this.maxUnitsPerTimeField;
+            }
+            set {
+                this.maxUnitsPerTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MaxUnitsPerTimeSpecified {
+            get {
+                return this.maxUnitsPerTimeFieldSpecified;
+            }
+            set {
+                this.maxUnitsPerTimeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int ObjectId {
+            get {
+                return this.objectIdField;
+            }
+            set {
+                this.objectIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ObjectIdSpecified {
+            get {
+                return this.objectIdFieldSpecified;
+            }
+            set {
+                this.objectIdFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int RoleObjectId {
+            get {
+                return this.roleObjectIdField;
+            }
+            set {
+                this.roleObjectIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RoleObjectIdSpecified {
+            get {
+                return this.roleObjectIdFieldSpecified;
+            }
+            set {
+                this.roleObjectIdFieldSpecified = value;
+            }
+        }
+    }
+}

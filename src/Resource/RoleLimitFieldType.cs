@@ -1,0 +1,35 @@
+namespace Drarotro.Ws.P6.Resource {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xmlns.oracle.com/Drarotro/P6/V7/WS/Resource")]
+    public enum RoleLimitFieldType {
+        
+        /// <remarks/>
+        CreateDate,
+        
+        /// <remarks/>
+        CreateUser,
+        
+        /// <remarks/>
+        EffectiveDate,
+        
+        /// <remarks/>
+        LastUpdateDate,
+        
+        /// <remarks/>
+        LastUpdateUser,
+        
+        /// <remarks/>
+        MaxUnitsPerTime,
+        
+        /// <remarks/>
+        ObjectId,
+        
+        /// <remarks/>
+        RoleObjectId,
+    }
+}

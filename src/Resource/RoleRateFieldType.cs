@@ -1,0 +1,50 @@
+namespace Drarotro.Ws.P6.Resource {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xmlns.oracle.com/Drarotro/P6/V7/WS/Resource")]
+    public enum RoleRateFieldType {
+        
+        /// <remarks/>
+        CreateDate,
+        
+        /// <remarks/>
+        CreateUser,
+        
+        /// <remarks/>
+        LastUpdateDate,
+        
+        /// <remarks/>
+        LastUpdateUser,
+        
+        /// <remarks/>
+        ObjectId,
+        
+        /// <remarks/>
+        PricePerUnit,
+        
+        /// <remarks/>
+        PricePerUnit2,
+        
+        /// <remarks/>
+        PricePerUnit3,
+        
+        /// <remarks/>
+        PricePerUnit4,
+        
+        /// <remarks/>
+        PricePerUnit5,
+        
+        /// <remarks/>
+        RoleId,
+        
+        /// <remarks/>
+        RoleName,
+        
+        /// <remarks/>
+        RoleObjectId,
+    }
+}
