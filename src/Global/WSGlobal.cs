@@ -163,10 +163,6 @@ namespace Drarotro.Ws.P6.Global {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public delegate void CreateFinancialPeriodsCompletedEventHandler(object sender, CreateFinancialPeriodsCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
     public delegate void CreateFundingSourcesCompletedEventHandler(object sender, CreateFundingSourcesCompletedEventArgs e);
     
     /// <remarks/>
