@@ -1,0 +1,14 @@
+namespace Drarotro.Ws.P6.User {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xmlns.oracle.com/Drarotro/P6/V7/WS/User")]
+    public enum UserEmailProtocol {
+        
+        /// <remarks/>
+        SMTP,
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+
+namespace Drarotro.Ws.P6.User {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xmlns.oracle.com/Drarotro/P6/V7/WS/User")]
+    public partial class UserLicense {
+        
+        private int objectIdField;
+        
+        private bool objectIdFieldSpecified;
+        
+        private int userObjectIdField;
+        
+        private bool userObjectIdFieldSpecified;
+        
+        /// <remarks/>
+        public int ObjectId {
+            get {
+                return this.objectIdField;
+            }
+            set {
+                this.objectIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ObjectIdSpecified {
+            get {
+                return this.objectIdFieldSpecified;
+            }
+            set {
+                this.objectIdFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int UserObjectId {
+            get {
+                return this.userObjectIdField;
+            }
+            set {
+                this.userObjectIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool UserObjectIdSpecified {
+            get {
+                return this.userObjectIdFieldSpecified;
+            }
+            set {
+                this.userObjectIdFieldSpecified = value;
+            }
+        }
+    }
+}
