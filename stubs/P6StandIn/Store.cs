@@ -72,7 +72,8 @@ namespace P6StandIn
             {
                 if (Holds(ns + name)) return ns + name;
             }
-            return ns + names.Last();
+            if (plural.EndsWith("ies")) return ns + names[1];
+            return ns + (plural.EndsWith("s") && !plural.EndsWith("ss") ? names.Last() : plural);
         }
 
         /// <summary>Stores an object; gives it a new ObjectId unless it is keyed by several fields.</summary>
