@@ -1,0 +1,30 @@
+namespace Drarotro.Ws.P6.Project {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xmlns.oracle.com/Drarotro/P6/V7/WS/Project")]
+    public enum ProjectDefaultPriceTimeUnits {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        Hour,
+        
+        /// <remarks/>
+        Day,
+        
+        /// <remarks/>
+        Week,
+        
+        /// <remarks/>
+        Month,
+        
+        /// <remarks/>
+        Year,
+    }
+}

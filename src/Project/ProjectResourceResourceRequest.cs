@@ -1,0 +1,31 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+
+namespace Drarotro.Ws.P6.Project {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xmlns.oracle.com/Drarotro/P6/V7/WS/Project")]
+    public partial class ProjectResourceResourceRequest {
+        
+        private ProjectResourceResourceRequestResourceRequestCriterion[] resourceRequestCriterionField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ResourceRequestCriterion")]
+        public ProjectResourceResourceRequestResourceRequestCriterion[] ResourceRequestCriterion {
+            get {
+                return this.resourceRequestCriterionField;
+            }
+            set {
+                this.resourceRequestCriterionField = value;
+            }
+        }
+    }
+}
