@@ -183,6 +183,7 @@ namespace Drarotro.Ws.P6.Code
 				startDateFieldSpecified = value;
 			}
 		}
+		[XmlElement("UDFTypeDataType")]
 		public ReadCalculatedUDFValuesResponseCalculatedUDFValueCalculatedUDFTypeDataType CalculatedUDFTypeDataType
 		{
 			get

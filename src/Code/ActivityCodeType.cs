@@ -1,0 +1,308 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+
+namespace Drarotro.Ws.P6.Code {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xmlns.oracle.com/Drarotro/P6/V7/WS/Code")]
+    public partial class ActivityCodeType {
+        
+        private System.Nullable<System.DateTime> createDateField;
+        
+        private bool createDateFieldSpecified;
+        
+        private string createUserField;
+        
+        private System.Nullable<int> ePSObjectIdField;
+        
+        private bool ePSObjectIdFieldSpecified;
+        
+        private bool isBaselineField;
+        
+        private bool isBaselineFieldSpecified;
+        
+        private bool isSecureCodeField;
+        
+        private bool isSecureCodeFieldSpecified;
+        
+        private System.Nullable<System.DateTime> lastUpdateDateField;
+        
+        private bool lastUpdateDateFieldSpecified;
+        
+        private string lastUpdateUserField;
+        
+        private int lengthField;
+        
+        private bool lengthFieldSpecified;
+        
+        private string nameField;
+        
+        private int objectIdField;
+        
+        private bool objectIdFieldSpecified;
+        
+        private System.Nullable<int> projectObjectIdField;
+        
+        private bool projectObjectIdFieldSpecified;
+        
+        private ActivityCodeTypeScope scopeField;
+        
+        private bool scopeFieldSpecified;
+        
+        private int sequenceNumberField;
+        
+        private bool sequenceNumberFieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> CreateDate {
+            get {
+                return this.createDateField;
+            }
+            set {
+                this.createDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreateDateSpecified {
+            get {
+                return this.createDateFieldSpecified;
+            }
+            set {
+                this.createDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string CreateUser {
+            get {
+                return this.createUserField;
+            }
+            set {
+                this.createUserField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> EPSObjectId {
+            get {
+                return this.ePSObjectIdField;
+            }
+            set {
+                this.ePSObjectIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EPSObjectIdSpecified {
+            get {
+                return this.ePSObjectIdFieldSpecified;
+            }
+            set {
+                this.ePSObjectIdFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool IsBaseline {
+            get {
+                return this.isBaselineField;
+            }
+            set {
+                this.isBaselineField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsBaselineSpecified {
+            get {
+                return this.isBaselineFieldSpecified;
+            }
+            set {
+                this.isBaselineFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool IsSecureCode {
+            get {
+                return this.isSecureCodeField;
+            }
+            set {
+                this.isSecureCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsSecureCodeSpecified {
+            get {
+                return this.isSecureCodeFieldSpecified;
+            }
+            set {
+                this.isSecureCodeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> LastUpdateDate {
+            get {
+                return this.lastUpdateDateField;
+            }
+            set {
+                this.lastUpdateDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastUpdateDateSpecified {
+            get {
+                return this.lastUpdateDateFieldSpecified;
+            }
+            set {
+                this.lastUpdateDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string LastUpdateUser {
+            get {
+                return this.lastUpdateUserField;
+            }
+            set {
+                this.lastUpdateUserField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int Length {
+            get {
+                return this.lengthField;
+            }
+            set {
+                this.lengthField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LengthSpecified {
+            get {
+                return this.lengthFieldSpecified;
+            }
+            set {
+                this.lengthFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int ObjectId {
+            get {
+                return this.objectIdField;
+            }
+            set {
+                this.objectIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ObjectIdSpecified {
+            get {
+                return this.objectIdFieldSpecified;
+            }
+            set {
+                this.objectIdFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> ProjectObjectId {
+            get {
+                return this.projectObjectIdField;
+            }
+            set {
+                this.projectObjectIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ProjectObjectIdSpecified {
+            get {
+                return this.projectObjectIdFieldSpecified;
+            }
+            set {
+                this.projectObjectIdFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ActivityCodeTypeScope Scope {
+            get {
+                return this.scopeField;
+            }
+            set {
+                this.scopeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ScopeSpecified {
+            get {
+                return this.scopeFieldSpecified;
+            }
+            set {
+                this.scopeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int SequenceNumber {
+            get {
+                return this.sequenceNumberField;
+            }
+            set {
+                this.sequenceNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SequenceNumberSpecified {
+            get {
+                return this.sequenceNumberFieldSpecified;
+            }
+            set {
+                this.sequenceNumberFieldSpecified = value;
+            }
+        }
+    }
+}
