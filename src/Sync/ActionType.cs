@@ -1,0 +1,20 @@
+namespace Drarotro.Ws.P6.Sync {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xmlns.oracle.com/Drarotro/P6/V7/WS/Sync")]
+    public enum ActionType {
+        
+        /// <remarks/>
+        Create,
+        
+        /// <remarks/>
+        Update,
+        
+        /// <remarks/>
+        Delete,
+    }
+}

@@ -1,0 +1,27 @@
+namespace Drarotro.Ws.P6.Sync {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xmlns.oracle.com/Drarotro/P6/V7/WS/Sync")]
+    public enum WBSTypeStatus {
+        
+        /// <remarks/>
+        Planned,
+        
+        /// <remarks/>
+        Active,
+        
+        /// <remarks/>
+        Inactive,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("What-If")]
+        WhatIf,
+        
+        /// <remarks/>
+        Requested,
+    }
+}
