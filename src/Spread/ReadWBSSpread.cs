@@ -1,11 +1,10 @@
-using System;
-using System.ComponentModel;
-using System.Diagnostics;
-using System.Web.Services;
-using System.Web.Services.Protocols;
-using System.Xml.Serialization;
-
 namespace Drarotro.Ws.P6.Spread {
+    using System.Xml.Serialization;
+    using System;
+    using System.Web.Services.Protocols;
+    using System.Diagnostics;
+    using Drarotro.Ws.P6.Spread;
+    
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
@@ -15,40 +14,116 @@ namespace Drarotro.Ws.P6.Spread {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xmlns.oracle.com/Drarotro/P6/V7/WS/Spread")]
     public partial class ReadWBSSpread {
         
-        private ReadWBSSpreadResponseWBSSpreadFieldType[] fieldField;
+        private int[] wBSObjectIdField;
         
-        private string filterField;
+        private SpreadPeriodType periodTypeField;
         
-        private string orderByField;
+        private System.DateTime startDateField;
+        
+        private bool startDateFieldSpecified;
+        
+        private System.DateTime endDateField;
+        
+        private bool endDateFieldSpecified;
+        
+        private bool includeCumulativeField;
+        
+        private bool includeCumulativeFieldSpecified;
+        
+        private WBSSpreadFieldType[] spreadFieldField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Field")]
-        public ReadWBSSpreadResponseWBSSpreadFieldType[] Field {
+        [System.Xml.Serialization.XmlElementAttribute("WBSObjectId")]
+        public int[] WBSObjectId {
             get {
-                return this.fieldField;
+                return this.wBSObjectIdField;
             }
             set {
-                this.fieldField = value;
+                this.wBSObjectIdField = value;
             }
         }
         
         /// <remarks/>
-        public string Filter {
+        public SpreadPeriodType PeriodType {
             get {
-                return this.filterField;
+                return this.periodTypeField;
             }
             set {
-                this.filterField = value;
+                this.periodTypeField = value;
             }
         }
         
         /// <remarks/>
-        public string OrderBy {
+        public System.DateTime StartDate {
             get {
-                return this.orderByField;
+                return this.startDateField;
             }
             set {
-                this.orderByField = value;
+                this.startDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool StartDateSpecified {
+            get {
+                return this.startDateFieldSpecified;
+            }
+            set {
+                this.startDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime EndDate {
+            get {
+                return this.endDateField;
+            }
+            set {
+                this.endDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EndDateSpecified {
+            get {
+                return this.endDateFieldSpecified;
+            }
+            set {
+                this.endDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool IncludeCumulative {
+            get {
+                return this.includeCumulativeField;
+            }
+            set {
+                this.includeCumulativeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IncludeCumulativeSpecified {
+            get {
+                return this.includeCumulativeFieldSpecified;
+            }
+            set {
+                this.includeCumulativeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("SpreadField")]
+        public WBSSpreadFieldType[] SpreadField {
+            get {
+                return this.spreadFieldField;
+            }
+            set {
+                this.spreadFieldField = value;
             }
         }
     }
