@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+
+namespace Drarotro.Ws.P6.Export {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xmlns.oracle.com/Drarotro/P6/V7/WS/Export")]
+    public partial class ExportProjectResponse {
+        
+        private string projectDataField;
+        
+        /// <remarks/>
+        public string ProjectData {
+            get {
+                return this.projectDataField;
+            }
+            set {
+                this.projectDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+
+namespace Drarotro.Ws.P6.Import {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xmlns.oracle.com/Drarotro/P6/V7/WS/Import")]
+    public partial class DeleteUnreferencedType : BusinessObjectType {
+        
+        private bool deleteUnreferencedField;
+        
+        private bool deleteUnreferencedFieldSpecified;
+        
+        /// <remarks/>
+        public bool DeleteUnreferenced {
+            get {
+                return this.deleteUnreferencedField;
+            }
+            set {
+                this.deleteUnreferencedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DeleteUnreferencedSpecified {
+            get {
+                return this.deleteUnreferencedFieldSpecified;
+            }
+            set {
+                this.deleteUnreferencedFieldSpecified = value;
+            }
+        }
+    }
+}
