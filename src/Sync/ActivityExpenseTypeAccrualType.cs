@@ -9,10 +9,10 @@ namespace Drarotro.Ws.P6.Sync {
     public enum ActivityExpenseTypeAccrualType {
         
         /// <remarks/>
-        Start,
+        StartOfActivity,
         
         /// <remarks/>
-        End,
+        EndOfActivity,
         
         /// <remarks/>
         Uniform,
