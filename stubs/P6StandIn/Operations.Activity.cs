@@ -1,4 +1,5 @@
 // Stand-in of the project-management web-services server: the Activity area's copy of an activity and its reads of all activities or expenses under a WBS.
+using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -29,12 +30,15 @@ namespace P6StandIn
             return new XElement(Element(request, "ObjectId"), Store.Value(store.Add(copy), "ObjectId"));
         }
 
-        private IEnumerable<XElement> ReadAllActivitiesByWBS(XElement request) => UnderWBS(request, Element(request, "Activity"));
+        private IEnumerable<XElement> ReadAllActivitiesByWBS(XElement request) =>
+            UnderWBS(request, Element(request, "Activity"), a => Store.Value(a, "WBSObjectId"));
 
-        private IEnumerable<XElement> ReadAllActivityExpensesByWBS(XElement request) => UnderWBS(request, Element(request, "ActivityExpense"));
+        /// <summary>The expenses of the activities under the WBS: an expense stands under the WBS of its activity.</summary>
+        private IEnumerable<XElement> ReadAllActivityExpensesByWBS(XElement request) =>
+            UnderWBS(request, Element(request, "ActivityExpense"), e => Store.Value(store.Find(Element(request, "Activity"), Int(e, "ActivityObjectId")) ?? e, "WBSObjectId"));
 
-        /// <summary>The objects whose WBSObjectId is the WBS asked or one below it, read as the request asks.</summary>
-        private IEnumerable<XElement> UnderWBS(XElement request, XName type)
+        /// <summary>The objects whose WBS is the WBS asked or one below it, read as the request asks.</summary>
+        private IEnumerable<XElement> UnderWBS(XElement request, XName type, Func<XElement, string> wbsOf)
         {
             var ids = new HashSet<string> { Int(request, "WBSObjectId").ToString(CultureInfo.InvariantCulture) };
             for (int count = 0; count != ids.Count;)
@@ -42,7 +46,7 @@ namespace P6StandIn
                 count = ids.Count;
                 ids.UnionWith(store.Of(WBS).Where(w => ids.Contains(Store.Value(w, "ParentObjectId") ?? "")).Select(w => Store.Value(w, "ObjectId")));
             }
-            return Store.Query(store.Of(type).Where(o => ids.Contains(Store.Value(o, "WBSObjectId") ?? "")), request);
+            return Store.Query(store.Of(type).Where(o => ids.Contains(wbsOf(o) ?? "")), request);
         }
     }
 }

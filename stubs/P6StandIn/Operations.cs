@@ -109,6 +109,8 @@ namespace P6StandIn
             int.TryParse(Store.Value(item, field), NumberStyles.Integer, CultureInfo.InvariantCulture, out int value) ? value : 0;
 
         private static FaultException Unknown(XName type, XElement key) =>
-            new FaultException("no " + type.LocalName + " with ObjectId " + string.Concat(key.DescendantNodesAndSelf().OfType<XText>().Select(t => t.Value + " ")).Trim());
+            new FaultException("no " + type.LocalName + " with " + (Store.KeyFields.TryGetValue(type.LocalName, out string[] fields)
+                ? string.Join(", ", fields.Select(f => f + " " + Store.Value(key, f)))
+                : "ObjectId " + (Store.IdOf(key) ?? "(none)")));
     }
 }

@@ -99,9 +99,11 @@ namespace P6StandIn
             {
                 return Of(type).FirstOrDefault(o => fields.All(f => Same(Value(o, f), Value(key, f))));
             }
-            int.TryParse(Value(key, "ObjectId") ?? key.Value, out int objectId);
-            return Find(type, objectId);
+            return int.TryParse(IdOf(key), out int objectId) ? Find(type, objectId) : null;
         }
+
+        /// <summary>The ObjectId that a key names: its own text, or its ObjectId field where it holds fields.</summary>
+        public static string IdOf(XElement key) => key.HasElements ? Value(key, "ObjectId") : key.Value;
 
         public XElement KeyOf(XElement item)
         {
@@ -148,19 +150,24 @@ namespace P6StandIn
         /// <summary>Replaces or adds each field that the update carries.</summary>
         public static void Merge(XElement item, XElement update)
         {
-            foreach (XElement field in update.Elements())
+            foreach (IGrouping<string, XElement> field in update.Elements().GroupBy(e => e.Name.LocalName))
             {
-                XElement old = Child(item, field.Name.LocalName);
-                if (old == null) item.Add(new XElement(field));
-                else old.ReplaceWith(new XElement(field));
+                XElement old = Child(item, field.Key);
+                var values = field.Select(e => new XElement(e));
+                if (old == null) item.Add(values);
+                else
+                {
+                    old.AddBeforeSelf(values);
+                    item.Elements().Where(e => e.Name.LocalName == field.Key).Skip(field.Count()).Remove();
+                }
             }
         }
 
-        /// <summary>Two values are the same as text, or as numbers where both are numbers.</summary>
-        public static bool Same(string a, string b)
+        /// <summary>Two values are the same as text, or as numbers where both are numbers (unless compared as text).</summary>
+        public static bool Same(string a, string b, bool asText = false)
         {
             if (a == null || b == null) return a == b;
-            if (decimal.TryParse(a, NumberStyles.Float, CultureInfo.InvariantCulture, out decimal x)
+            if (!asText && decimal.TryParse(a, NumberStyles.Float, CultureInfo.InvariantCulture, out decimal x)
                 && decimal.TryParse(b, NumberStyles.Float, CultureInfo.InvariantCulture, out decimal y))
             {
                 return x == y;
@@ -177,13 +184,13 @@ namespace P6StandIn
             string filter = Value(request, "Filter");
             if (!string.IsNullOrWhiteSpace(filter))
             {
-                foreach (string part in Regex.Split(filter, @"\s+and\s+", RegexOptions.IgnoreCase))
+                foreach (string part in Regex.Split(filter, @"\s+and\s+(?=(?:[^']*'[^']*')*[^']*$)", RegexOptions.IgnoreCase))
                 {
                     Match m = Clause.Match(part);
                     if (!m.Success) throw new FaultException("unsupported filter clause: " + part.Trim());
                     string field = m.Groups[1].Value;
                     string value = m.Groups[2].Success ? m.Groups[2].Value.Replace("''", "'") : m.Groups[3].Value;
-                    items = items.Where(o => Same(Value(o, field), value)).ToList();
+                    items = items.Where(o => Same(Value(o, field), value, m.Groups[2].Success)).ToList();
                 }
             }
             string orderBy = Value(request, "OrderBy");

@@ -112,17 +112,18 @@ namespace Drarotro.Ws.P6.Tests
         {
             using (var standIn = new StandIn(WbsTree))
             {
+                int[] activities = standIn.Client<ActivityPortBinding>().CreateActivities(new[] { NewActivity("Lift", 11), NewActivity("Travel", 20), NewActivity("Fill", 12) });
                 var client = standIn.Client<ActivityExpensePortBinding>();
-                ActivityExpense Expense(string item, int wbs) => new ActivityExpense
+                ActivityExpense Expense(string item, int activity) => new ActivityExpense
                 {
-                    ExpenseItem = item, WBSObjectId = wbs, WBSObjectIdSpecified = true, AccrualType = ActivityExpenseAccrualType.Uniform, AccrualTypeSpecified = true,
+                    ExpenseItem = item, ActivityObjectId = activity, ActivityObjectIdSpecified = true, AccrualType = ActivityExpenseAccrualType.Uniform, AccrualTypeSpecified = true,
                 };
-                int[] ids = client.CreateActivityExpenses(new[] { Expense("Crane", 11), Expense("Paint", 20), Expense("Fuel", 12) });
+                int[] ids = client.CreateActivityExpenses(new[] { Expense("Crane", activities[0]), Expense("Travel and Lodging", activities[1]), Expense("Fuel", activities[2]) });
                 Assert.Equal(3, ids.Length);
 
-                ActivityExpense paint = Assert.Single(client.ReadActivityExpenses(new ReadActivityExpenses { Field = new[] { ActivityExpenseFieldType.ObjectId, ActivityExpenseFieldType.AccrualType }, Filter = "ExpenseItem = 'Paint'" }));
-                Assert.Equal(ids[1], paint.ObjectId);
-                Assert.Equal(ActivityExpenseAccrualType.Uniform, paint.AccrualType);
+                ActivityExpense travel = Assert.Single(client.ReadActivityExpenses(new ReadActivityExpenses { Field = new[] { ActivityExpenseFieldType.ObjectId, ActivityExpenseFieldType.AccrualType }, Filter = $"ActivityObjectId = {activities[1]} and ExpenseItem = 'Travel and Lodging'" }));
+                Assert.Equal(ids[1], travel.ObjectId);
+                Assert.Equal(ActivityExpenseAccrualType.Uniform, travel.AccrualType);
 
                 Assert.True(client.UpdateActivityExpenses(new[] { new ActivityExpense { ObjectId = ids[0], ObjectIdSpecified = true, ExpenseItem = "Hoist" } }).Return);
                 Assert.True(client.DeleteActivityExpenses(new[] { ids[2] }).Return);
@@ -267,6 +268,7 @@ namespace Drarotro.Ws.P6.Tests
                 Assert.Equal(RelationshipType.FinishToStart, second.Type);
 
                 Assert.True(client.UpdateRelationships(new[] { new Relationship { ObjectId = ids[0], ObjectIdSpecified = true, Type = RelationshipType.StartToStart, TypeSpecified = true, Lag = 8, LagSpecified = true } }).Return);
+                Assert.Throws<SoapException>(() => client.UpdateRelationships(new[] { new Relationship { Lag = ids[0], LagSpecified = true } }));
                 Assert.True(client.DeleteRelationships(new[] { ids[1] }).Return);
 
                 Relationship left = Assert.Single(client.ReadRelationships(new ReadRelationships { Field = new[] { RelationshipFieldType.Type, RelationshipFieldType.Lag } }));

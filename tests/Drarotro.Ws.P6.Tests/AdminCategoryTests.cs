@@ -19,14 +19,14 @@ namespace Drarotro.Ws.P6.Tests
             }
         }
 
-        /// <summary>Two objects created (field values "1" and "2"), the second found by a filter on the field, the
+        /// <summary>Two objects created (field values first and second), the second found by a filter on the field, the
         /// first given "3", the second deleted, and the read that shows the first alone. make(value, objectId or 0).</summary>
         internal static void CreateReadUpdateDelete<T>(string field, Func<string, int, T> make, Func<T[], int[]> create, Func<string, T[]> read,
-            Func<T[], bool> update, Func<int[], bool> delete, Func<T, int> objectId, Func<T, string> value)
+            Func<T[], bool> update, Func<int[], bool> delete, Func<T, int> objectId, Func<T, string> value, string first = "1", string second = "2")
         {
-            int[] ids = create(new[] { make("1", 0), make("2", 0) });
+            int[] ids = create(new[] { make(first, 0), make(second, 0) });
             Assert.Equal(2, ids.Length);
-            Assert.Equal(ids[1], objectId(Assert.Single(read(field + " = '2'"))));
+            Assert.Equal(ids[1], objectId(Assert.Single(read(field + " = '" + second + "'"))));
             Assert.True(update(new[] { make("3", ids[0]) }));
             Assert.True(delete(new[] { ids[1] }));
             T left = Assert.Single(read(null));

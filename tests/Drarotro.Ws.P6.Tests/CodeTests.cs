@@ -30,7 +30,7 @@ namespace Drarotro.Ws.P6.Tests
         {
             CreateReadUpdateDelete("CodeValue", (v, id) => new ActivityCode { CodeValue = v, ObjectId = id, ObjectIdSpecified = id != 0 }, c.CreateActivityCodes,
                 f => c.ReadActivityCodes(new ReadActivityCodes { Field = new[] { ActivityCodeFieldType.ObjectId, ActivityCodeFieldType.CodeValue }, Filter = f }),
-                o => c.UpdateActivityCodes(o).Return, ids => c.DeleteActivityCodes(ids).Return, o => o.ObjectId, o => o.CodeValue);
+                o => c.UpdateActivityCodes(o).Return, ids => c.DeleteActivityCodes(ids).Return, o => o.ObjectId, o => o.CodeValue, "1.1", "1.10");
             PathShowsTheParents((v, parent) => new ActivityCode { CodeValue = v, ParentObjectId = parent, ParentObjectIdSpecified = parent != null }, c.CreateActivityCodes,
                 id => c.ReadActivityCodePath(new ReadActivityCodePath { ObjectId = new[] { id }, Field = new[] { ActivityCodeFieldType.CodeValue } }), o => o.CodeValue);
         });

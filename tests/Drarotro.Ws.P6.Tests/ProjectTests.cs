@@ -143,6 +143,9 @@ namespace Drarotro.Ws.P6.Tests
                 var p = standIn.Client<ProjectPortfolioPortBinding>();
                 Crud<ProjectPortfolio>(p.CreateProjectPortfolios, f => p.ReadProjectPortfolios(new ReadProjectPortfolios { Field = new[] { ProjectPortfolioFieldType.ObjectId, ProjectPortfolioFieldType.UserObjectId }, Filter = f }),
                     o => p.UpdateProjectPortfolios(o).Return, ids => p.DeleteProjectPortfolios(ids).Return, "UserObjectId");
+                int portfolio = p.CreateProjectPortfolios(new[] { new ProjectPortfolio { MemberProject = new[] { 123 } } })[0];
+                Assert.True(p.UpdateProjectPortfolios(new[] { new ProjectPortfolio { ObjectId = portfolio, ObjectIdSpecified = true, MemberProject = new[] { 123, 162 } } }).Return);
+                Assert.Equal(new[] { 123, 162 }, Assert.Single(p.ReadProjectPortfolios(new ReadProjectPortfolios { Filter = "ObjectId = " + portfolio })).MemberProject);
                 var r = standIn.Client<ProjectResourcePortBinding>();
                 Crud<ProjectResource>(r.CreateProjectResources, f => r.ReadProjectResources(new ReadProjectResources { Field = new[] { ProjectResourceFieldType.ObjectId, ProjectResourceFieldType.ProjectObjectId }, Filter = f }),
                     o => r.UpdateProjectResources(o).Return, ids => r.DeleteProjectResources(ids).Return);
